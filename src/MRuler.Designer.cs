@@ -544,7 +544,7 @@ namespace Lorrolia.mySize.mliner
             this.Controls.Add(this.MainMenu);
             this.Controls.Add(this.WLiner);
             this.Controls.Add(this.HLiner);
-            this.DoubleBuffered = true;
+            this.DoubleBuffered = false;
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "MRuler";
             this.Opacity = 0D;
