@@ -76,8 +76,8 @@ namespace Lorrolia.mySize.mliner
                     // running from the measured area's bottom-left corner to its bottom-right
                     // corner and then up to the top margin. The resize grip is placed at that
                     // corner.
-                    canvas.DrawLine(new Pen(Color.Red, 1), new Point(LMargin, this.Height - DMargin), new Point(this.Width - RMargin, this.Height - DMargin));
-                    canvas.DrawLine(new Pen(Color.Red, 1), new Point(this.Width - RMargin, this.Height - DMargin),new Point(this.Width - RMargin,TMargin));
+                    canvas.DrawLine(Pens.Red, new Point(LMargin, this.Height - DMargin), new Point(this.Width - RMargin, this.Height - DMargin));
+                    canvas.DrawLine(Pens.Red, new Point(this.Width - RMargin, this.Height - DMargin),new Point(this.Width - RMargin,TMargin));
                     this.RDBtnChangeSize.Left = this.Width - RMargin;
                     this.RDBtnChangeSize.Top = this.Height - DMargin;
                     this.RDBtnChangeSize.Visible = true;
