@@ -311,9 +311,7 @@ namespace Lorrolia.mySize.mliner
                 // e.X is relative to the grip, which travels with the right edge, so adding it to
                 // the width makes the edge follow the pointer. Results at or below the margin sum
                 // are clamped to it.
-                int w = this.Width;
-                w += e.X;
-                if (w > this.LMargin + this.RMargin)
+                if (this.Width + e.X > this.LMargin + this.RMargin)
                     this.Width += e.X;
                 else
                     this.Width = this.LMargin + this.RMargin;
@@ -323,9 +321,7 @@ namespace Lorrolia.mySize.mliner
         {
             if (this.HState && this.chSize)
             {
-                int h = this.Height;
-                h += e.Y;
-                if (h > this.TMargin + this.DMargin)
+                if (this.Height + e.Y > this.TMargin + this.DMargin)
                     this.Height += e.Y;
                 else
                      this.Height = this.TMargin + this.DMargin;
@@ -359,10 +355,9 @@ namespace Lorrolia.mySize.mliner
             if (this.Width - 1 >= this.LMargin + this.RMargin && this.Width != this.LMargin + this.RMargin)
             {
                 this.Width -= 1;
-                Point pos = Cursor.Position;
                 // The pointer moves by the same pixel as the edge, so repeated clicks land on the
                 // same spot relative to the resized window.
-                Cursor.Position = new Point(pos.X - 1, Cursor.Position.Y);
+                Cursor.Position = new Point(Cursor.Position.X - 1, Cursor.Position.Y);
             }
         }
         #endregion
@@ -370,8 +365,7 @@ namespace Lorrolia.mySize.mliner
         private void WIncButtonClick(object sender, EventArgs e)
         {
             this.Width += 1;
-            Point pos = Cursor.Position;
-            Cursor.Position = new Point(pos.X + 1, Cursor.Position.Y);
+            Cursor.Position = new Point(Cursor.Position.X + 1, Cursor.Position.Y);
         }
         #endregion
         #region Кнопка Уменьшения высоты
@@ -380,8 +374,7 @@ namespace Lorrolia.mySize.mliner
             if (this.Height - 1 >= this.TMargin + this.DMargin && this.Height != this.TMargin + this.DMargin)
             {
                 this.Height -= 1;
-                Point pos = Cursor.Position;
-                Cursor.Position = new Point(pos.X, Cursor.Position.Y - 1);
+                Cursor.Position = new Point(Cursor.Position.X, Cursor.Position.Y - 1);
             }
         }
         #endregion
@@ -389,8 +382,7 @@ namespace Lorrolia.mySize.mliner
         private void HIncButtonClick(object sender, EventArgs e)
         {
             this.Height += 1;
-            Point pos = Cursor.Position;
-            Cursor.Position = new Point(pos.X, Cursor.Position.Y + 1);
+            Cursor.Position = new Point(Cursor.Position.X, Cursor.Position.Y + 1);
         }
         #endregion
 
@@ -502,29 +494,25 @@ namespace Lorrolia.mySize.mliner
             // The pointer moves along with the window, so it stays over this button for the next
             // click.
             this.Left += 1;
-            Point pos = Cursor.Position;
-            Cursor.Position = new Point(pos.X + 1, Cursor.Position.Y);
+            Cursor.Position = new Point(Cursor.Position.X + 1, Cursor.Position.Y);
         }
 
         private void MoveLeftButton_Click(object sender, EventArgs e)
         {
             this.Left -= 1;
-            Point pos = Cursor.Position;
-            Cursor.Position = new Point(pos.X - 1, Cursor.Position.Y);
+            Cursor.Position = new Point(Cursor.Position.X - 1, Cursor.Position.Y);
         }
 
         private void MoveDownButton_Click(object sender, EventArgs e)
         {
             this.Top += 1;
-            Point pos = Cursor.Position;
-            Cursor.Position = new Point(pos.X, Cursor.Position.Y + 1);
+            Cursor.Position = new Point(Cursor.Position.X, Cursor.Position.Y + 1);
         }
 
         private void MoveUpButton_Click(object sender, EventArgs e)
         {
             this.Top -= 1;
-            Point pos = Cursor.Position;
-            Cursor.Position = new Point(pos.X, Cursor.Position.Y - 1);
+            Cursor.Position = new Point(Cursor.Position.X, Cursor.Position.Y - 1);
         }
         #endregion
 
@@ -651,15 +639,11 @@ namespace Lorrolia.mySize.mliner
         {
             if (chSize && chSize)
             {
-                int w = this.Width;
-                w += e.X;
-                if (w > this.LMargin + this.RMargin)
+                if (this.Width + e.X > this.LMargin + this.RMargin)
                     this.Width += e.X;
                 else
                     this.Width = this.LMargin + this.RMargin;
-                int h = this.Height;
-                h += e.Y;
-                if (h > this.TMargin + this.DMargin)
+                if (this.Height + e.Y > this.TMargin + this.DMargin)
                     this.Height += e.Y;
                 else
                     this.Height = this.TMargin + this.DMargin;
