@@ -72,25 +72,25 @@ namespace Lorrolia.mySize.mliner
 // Функция определения значения ручки и бегунка и измерения состояния
         public string TitleWH()
         {
-            string aux = "";
+            string unit = "";
 
             switch (this.state)
             {
                 case 1:
-                    aux = " px";
+                    unit = " px";
                     break;
                 case 2:
-                    aux = " cm";
+                    unit = " cm";
                     break;
                 case 3:
-                    aux = " inch";
+                    unit = " inch";
                     break;
 
             }
 
             // Shows the last values computed by ValueWidth and ValueHeight. SetDimension alone
             // does not recompute them.
-            return valX.ToString() + " : " + valY.ToString() + aux;
+            return valX.ToString() + " : " + valY.ToString() + unit;
         }
 
     }
